@@ -10,6 +10,27 @@ using System.Runtime.InteropServices;
 
 namespace RentalHousingMS
 {
+    static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点：登录成功后打开主窗口
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            PVM.appPath = Application.StartupPath;
+            PVM.connstr = Properties.Settings.Default.RentalHousingConnectionString;
+            MyDAL.Dbhelper.ConnStr = PVM.connstr;
+            using (frmLogin login = new frmLogin())
+            {
+                if (login.ShowDialog() != DialogResult.OK) return;
+            }
+            Application.Run(new frmMain());
+        }
+    }
+
     /// <summary>
     /// Shared state and helpers for the whole application. Every member is static, so a value set
     /// here is seen by all forms.

@@ -326,7 +326,7 @@ namespace RentalHousingMS {
             List<Pay> pays = null;
             List<Pay_Detail> payBodies = null;
             BllPay bll = new BllPay();
-            bll.GetBllData(billNO, ref pays, ref payBodies);
+            bll.GetBllData(billNO, out pays, out payBodies);
             if (pays == null || payBodies == null) { return; }
             using (FastReport.Report report = new FastReport.Report()) {
                 report.Load(PVM.tempReportPath);
