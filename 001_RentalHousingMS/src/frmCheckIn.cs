@@ -54,6 +54,10 @@ namespace RentalHousingMS
                 txtYJ.Text = string.Empty;
                 txtNetF.Text = string.Empty;
                 txtLDF.Text = string.Empty;
+                txtZJ.ReadOnly = false;
+                txtYJ.ReadOnly = false;
+                txtNetF.ReadOnly = false;
+                txtLDF.ReadOnly = false;
 
                 cbHouse.Enabled = true;
                 cbRoom.Enabled = true;
@@ -69,6 +73,11 @@ namespace RentalHousingMS
 
                 dtpDateBill.Enabled = true;
                 dtpDateIn.Enabled = true;
+
+                txtZJ.ReadOnly = false;
+                txtYJ.ReadOnly = false;
+                txtNetF.ReadOnly = false;
+                txtLDF.ReadOnly = false;
 
                 cbHouse.Enabled = true;
                 cbRoom.Enabled = true;
@@ -124,6 +133,53 @@ namespace RentalHousingMS
 
                 return true;
             }
+        }
+
+        /// <summary>
+        /// 读取界面上的单据：表头与每行水电表
+        /// </summary>
+        public bool GetVal(out CheckIn checkIn, out List<CheckInMeter> chms)
+        {
+            string inNO = txtINO.Text.Trim();
+            string[] houses = cbHouse.Text.Split('|');
+            string[] rooms = cbRoom.Text.Split('|');
+            checkIn = null;
+            chms = new List<CheckInMeter>();
+            if (inNO == string.Empty || houses.Length < 2 || rooms.Length < 2) return false;
+            checkIn = new CheckIn()
+            {
+                in_no = inNO,
+                in_bll_dd = dtpDateBill.Value.Date,
+                in_dd = dtpDateIn.Value.Date,
+                house_code = houses[0],
+                house_name = houses[1],
+                room_code = rooms[0],
+                room_name = rooms[1],
+                yj = PVM.S2D(txtYJ.Text),
+                zj = PVM.S2D(txtZJ.Text),
+                net = PVM.S2D(txtNetF.Text),
+                ld = PVM.S2D(txtLDF.Text),
+                is_net = cbNet.SelectedIndex == 1,
+                is_ld = cbLD.SelectedIndex == 1,
+                in_cn = txtCN.Text,
+                in_cp = txtCP.Text,
+                in_rem = txtRem.Text
+            };
+            for (int i = 0; i < dgvMeter.Rows.Count; i++)
+            {
+                DataGridViewRow row = dgvMeter.Rows[i];
+                chms.Add(new CheckInMeter()
+                {
+                    in_no = inNO,
+                    itm = i + 1,
+                    meter_code = Convert.ToString(row.Cells["chMCode"].Value),
+                    meter_name = Convert.ToString(row.Cells["chMName"].Value),
+                    meter_type = Convert.ToString(row.Cells["chMType"].Value),
+                    meter_qty = (int)PVM.S2D(Convert.ToString(row.Cells["chMQTY"].Value)),
+                    meter_dj = PVM.S2D(Convert.ToString(row.Cells["chMUP"].Value))
+                });
+            }
+            return true;
         }
 
         #endregion
@@ -194,6 +250,7 @@ namespace RentalHousingMS
                 // Combo text uses the same "code|name" form as the list items, so the matching
                 // entry is shown.
                 cbHouse.Text = cBill[0].house_code + "|" + cBill[0].house_name;
+                PVM.AddRoomToComboBox(cbRoom, cBill[0].house_code);
                 cbRoom.Text = cBill[0].room_code + "|" + cBill[0].room_name;
 
                 cbLD.Text = cBill[0].is_ld ? "收取" : "不收取";
@@ -206,6 +263,7 @@ namespace RentalHousingMS
 
                 txtCN.Text = cBill[0].in_cn;
                 txtCP.Text = cBill[0].in_cp;
+                txtRem.Text = cBill[0].in_rem;
 
                 this.dgvMeter.Rows.Clear();
 
@@ -239,10 +297,9 @@ namespace RentalHousingMS
             //处于正常浏览状态退出
             try
             {
-                // CurrentCell is null when the meter grid has no rows, so reading IsInEditMode
-                // throws and the catch ends the save; saving is also refused in Normal state and
-                // while a meter cell is still being edited.
-                if (nowState == State.Normal || dgvMeter.CurrentCell.IsInEditMode) return;
+                // Saving is refused in Normal state and while a meter cell is still being edited;
+                // an empty meter grid goes on to IsCanSave.
+                if (nowState == State.Normal || (dgvMeter.CurrentCell != null && dgvMeter.CurrentCell.IsInEditMode)) return;
             }
             catch (Exception)
             {
@@ -253,13 +310,11 @@ namespace RentalHousingMS
             {
                 string inNO = txtINO.Text.Trim();
 
-                //获取单据数据
+                //获取界面单据数据
                 BllCheckIn bll = new BllCheckIn();
-                List<CheckIn> cBill;
+                CheckIn checkIn;
                 List<CheckInMeter> chms;
-                bll.GetBllData(inNO, out cBill, out chms);
-
-                CheckIn checkIn = cBill[0];
+                GetVal(out checkIn, out chms);
 
                 //修改房间信息
                 BllRoomManager bllRoom = new BllRoomManager();
@@ -278,7 +333,7 @@ namespace RentalHousingMS
                 {
                     // The room is written only after the bill is added; when adding fails the room
                     // record is left untouched.
-                    if (bll.Add(cBill[0], chms))
+                    if (bll.Add(checkIn, chms))
                     {
                         bllRoom.Update(room, room.room_code);
                         nowState = State.Normal;
@@ -294,7 +349,7 @@ namespace RentalHousingMS
                 }
                 else if (nowState == State.Editing)
                 {
-                    if (bll.Update(inNO, cBill[0], chms))
+                    if (bll.Update(inNO, checkIn, chms))
                     {
                         bllRoom.Update(room, room.room_code);
                         nowState = State.Normal;
@@ -302,7 +357,7 @@ namespace RentalHousingMS
                         SetControlsState();
 
                         //修改房间状态
-                        bllRoom.UpdateState(cBill[0].room_code, "已出租");
+                        bllRoom.UpdateState(checkIn.room_code, PVM.RoomStrToState("已出租").ToString());
                         CCWin.MessageBoxEx.Show("修改保存成功！", "成功", MessageBoxButtons.OK);
                     }
                     else
@@ -316,6 +371,9 @@ namespace RentalHousingMS
 
         private void tsbSearch_Click(object sender, EventArgs e)
         {
+            // 查到的单据以浏览状态显示，可再修改
+            nowState = State.Normal;
+            SetControlsState();
             frmSearchCI frmSearch = new frmSearchCI(this);
             frmSearch.ShowDialog();
         }

@@ -77,6 +77,7 @@ namespace RentalHousingMS
             {
                 tsbEdit.Enabled = false;
                 dtpBillDate.Enabled = true;
+                txtBillNo.Text = PVM.GetSerialNumber("O", "out_no", "check_out", dtpBillDate.Value);
                 txtDian.ReadOnly = false;
                 txtYJ.ReadOnly = false;
                 txtRem.ReadOnly = false;
@@ -102,12 +103,79 @@ namespace RentalHousingMS
         public frmCheckOut()
         {
             InitializeComponent();
+            dgvMeter.CellEndEdit += (s, e) => SumMeters();
+        }
+
+        /// <summary>
+        /// 按抄表数计算每行用量（本次-上次）与费用（用量×单价），并合计电费、水费
+        /// </summary>
+        public void SumMeters()
+        {
+            decimal dian = 0;
+            decimal shui = 0;
+            foreach (DataGridViewRow row in dgvMeter.Rows)
+            {
+                int qty = (int)(PVM.S2D(Convert.ToString(row.Cells["chQTYNow"].Value)) - PVM.S2D(Convert.ToString(row.Cells["chQTYLast"].Value)));
+                decimal amt = qty * PVM.S2D(Convert.ToString(row.Cells["chMUP"].Value));
+                row.Cells["chQTY"].Value = qty;
+                row.Cells["chAMT"].Value = amt;
+                if (Convert.ToString(row.Cells["chMType"].Value) == "电表")
+                    dian += amt;
+                else if (Convert.ToString(row.Cells["chMType"].Value) == "水表")
+                    shui += amt;
+            }
+            txtDian.Text = PVM.D2S(dian);
+            txtShui.Text = PVM.D2S(shui);
+        }
+
+        /// <summary>
+        /// 读取界面上的退房单：表头与每行水电表
+        /// </summary>
+        public bool GetVal(out CheckOut co, out List<CheckOutMeter> comList)
+        {
+            string[] houses = cbHouse.Text.Split('|');
+            string[] rooms = cbRoom.Text.Split('|');
+            co = new CheckOut()
+            {
+                out_no = txtBillNo.Text.Trim(),
+                out_dd = dtpBillDate.Value.Date,
+                house_code = houses[0],
+                house_name = houses.Length > 1 ? houses[1] : string.Empty,
+                room_code = rooms[0],
+                room_name = rooms.Length > 1 ? rooms[1] : string.Empty,
+                out_yj = PVM.S2D(txtYJ.Text),
+                out_dian = PVM.S2D(txtDian.Text),
+                out_shui = PVM.S2D(txtShui.Text),
+                out_other = PVM.S2D(txtOther.Text),
+                out_tq = PVM.S2D(txtTQ.Text),
+                out_rem = txtRem.Text
+            };
+            comList = new List<CheckOutMeter>();
+            for (int i = 0; i < dgvMeter.Rows.Count; i++)
+            {
+                DataGridViewRow row = dgvMeter.Rows[i];
+                comList.Add(new CheckOutMeter()
+                {
+                    out_no = co.out_no,
+                    itm = i + 1,
+                    meter_code = Convert.ToString(row.Cells["chMCode"].Value),
+                    meter_name = Convert.ToString(row.Cells["chMName"].Value),
+                    meter_type = Convert.ToString(row.Cells["chMType"].Value),
+                    meter_qty_last = (int)PVM.S2D(Convert.ToString(row.Cells["chQTYLast"].Value)),
+                    meter_qty_now = (int)PVM.S2D(Convert.ToString(row.Cells["chQTYNow"].Value)),
+                    meter_qty = (int)PVM.S2D(Convert.ToString(row.Cells["chQTY"].Value)),
+                    meter_up = PVM.S2D(Convert.ToString(row.Cells["chMUP"].Value)),
+                    meter_amt = PVM.S2D(Convert.ToString(row.Cells["chAMT"].Value))
+                });
+            }
+            return co.out_no != string.Empty;
         }
 
         private void tsbAdd_Click(object sender, EventArgs e)
         {
             nowState = State.New;
             SetControlsState();
+            PVM.AddHousesToComboBox(cbHouse, PVM.houses);
         }
 
         private void tsbEdit_Click(object sender, EventArgs e)
@@ -148,6 +216,11 @@ namespace RentalHousingMS
         private bool IsCanSave()
         {
             bool result = true;
+            if (cbHouse.SelectedIndex == -1 || cbRoom.SelectedIndex == -1)
+            {
+                MessageBoxEx.Show("列表未选择或为空！", "不能保存", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                result = false;
+            }
             return result;
         }
 
@@ -159,15 +232,32 @@ namespace RentalHousingMS
             { return; }
 
             BllCheckOut b = new BllCheckOut();
+            CheckOut co;
+            List<CheckOutMeter> comList;
+            GetVal(out co, out comList);
+            bool result = false;
 
             #region
             if (nowState == State.New)
             {
+                // 退房后房间恢复为未出租
+                result = b.Add(co, comList);
+                if (result)
+                    new BllRoomManager().UpdateState(co.room_code, PVM.RoomStrToState("未出租").ToString());
             }
             else if (nowState == State.Editing)
             {
+                result = b.Update(co, comList, co.out_no);
             }
             #endregion
+            if (result)
+            {
+                nowState = State.Normal;
+                SetControlsState();
+                MessageBoxEx.Show("保存成功！", "成功", MessageBoxButtons.OK);
+            }
+            else
+                MessageBoxEx.Show("保存失败！", "失败", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void tsbPrint_Click(object sender, EventArgs e)
@@ -216,7 +306,9 @@ namespace RentalHousingMS
 
         private void tsbSearch_Click(object sender, EventArgs e)
         {
-            RentalHousingMS.frmSearchs.frmSearchCO frm = new frmSearchs.frmSearchCO();
+            nowState = State.Normal;
+            SetControlsState();
+            RentalHousingMS.frmSearchs.frmSearchCO frm = new frmSearchs.frmSearchCO(this);
             frm.ShowDialog();
         }
 
@@ -259,6 +351,11 @@ namespace RentalHousingMS
                 CheckOut install = Listheaders[0];
 
                 txtBillNo.Text = install.out_no;
+                dtpBillDate.Value = install.out_dd.Date;
+                cbHouse.Text = install.house_code + "|" + install.house_name;
+                PVM.AddRoomToComboBox(cbRoom, install.house_code);
+                cbRoom.Text = install.room_code + "|" + install.room_name;
+                txtOther.Text = install.out_other.ToString("0.##");
                 // "0.##" keeps at most two decimals and drops trailing zeros: 1200.50 shows as
                 // "1200.5" and 35.00 as "35".
                 txtYJ.Text = install.out_yj.ToString("0.##");
@@ -277,23 +374,42 @@ namespace RentalHousingMS
                     dgvMeter.Rows[rowIndex].Cells["chMCode"].Value = Listdetails[i].meter_code;
                     dgvMeter.Rows[rowIndex].Cells["chMName"].Value = Listdetails[i].meter_name;
                     dgvMeter.Rows[rowIndex].Cells["chMType"].Value = Listdetails[i].meter_type;
-                    dgvMeter.Rows[rowIndex].Cells["chMUP"].Value = Listdetails[i].meter_qty_up;
+                    dgvMeter.Rows[rowIndex].Cells["chMUP"].Value = Listdetails[i].meter_up;
                     dgvMeter.Rows[rowIndex].Cells["chQTYNow"].Value = Listdetails[i].meter_qty_now;
                     dgvMeter.Rows[rowIndex].Cells["chQTYLast"].Value = Listdetails[i].meter_qty_last;
                     dgvMeter.Rows[rowIndex].Cells["chQTY"].Value = Listdetails[i].meter_qty;
-                    dgvMeter.Rows[rowIndex].Cells["chAMT"].Value = Listdetails[i].meter_qty_amt;
+                    dgvMeter.Rows[rowIndex].Cells["chAMT"].Value = Listdetails[i].meter_amt;
                 }
             }
         }
 
         private void cbHouse_SelectionChangeCommitted(object sender, EventArgs e)
         {
-
+            // 只列出已出租的房间
+            PVM.AddRoomToComboBox(cbRoom, cbHouse.SelectedItem.ToString().Split('|')[0], 1);
         }
 
         private void cbRoom_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            dgvMeter.Rows.Clear();
+            string[] houses = cbHouse.Text.Split('|');
+            string roomCode = cbRoom.SelectedItem.ToString().Split('|')[0];
+            MyModel.Room room = new BllRoomManager().GetRoomByCode(roomCode);
+            txtYJ.Text = room.yj.ToString("0.##");
 
+            //显示水电表信息，单价取房间的电价、水价，抄表数由人员录入
+            List<Meter> meters = new BllMeterManager().GetMeter(houses[0], string.Empty, roomCode, string.Empty, string.Empty);
+            for (int i = 0; i < meters.Count; i++)
+            {
+                int index = dgvMeter.Rows.Add();
+                dgvMeter.Rows[index].Cells["chMCode"].Value = meters[i].meter_code;
+                dgvMeter.Rows[index].Cells["chMName"].Value = meters[i].meter_name;
+                dgvMeter.Rows[index].Cells["chMType"].Value = meters[i].meter_type;
+                dgvMeter.Rows[index].Cells["chMUP"].Value = meters[i].meter_type == "电表" ? room.diandj : room.shuidj;
+                dgvMeter.Rows[index].Cells["chQTYLast"].Value = 0;
+                dgvMeter.Rows[index].Cells["chQTYNow"].Value = 0;
+            }
+            SumMeters();
         }
 
         protected override void Dispose(bool disposing)

@@ -178,6 +178,7 @@ namespace RentalHousingMS {
                 dgvPayList.ReadOnly = false;
                 dgvPayList.AllowUserToAddRows = true;
                 dgvPayList.Rows.Clear();
+                txtPayNO.Text = PVM.GetSerialNumber("P", "pay_no", "pay", dtpPayDate.Value);
             } else if (nowState == State.Editing) {
                 tsbEdit.Enabled = true;
                 dgvPayList.ReadOnly = false;
@@ -234,7 +235,8 @@ namespace RentalHousingMS {
             }
             if (reAddRows)
                 dgvPayList.AllowUserToDeleteRows = true;
-            return true;
+            // The placeholder row alone gives no item, which counts as no rows.
+            return payBody.Count > 0;
         }
         #endregion
 
@@ -306,6 +308,7 @@ namespace RentalHousingMS {
         //视图ValueChange
         private void dtpPayDate_ValueChanged(object sender, EventArgs e) {
             if (nowState == State.New) {
+                txtPayNO.Text = PVM.GetSerialNumber("P", "pay_no", "pay", dtpPayDate.Value);
             }
         }
         #endregion

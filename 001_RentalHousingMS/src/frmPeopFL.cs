@@ -1,4 +1,5 @@
 using CCWin;
+using MyBLL;
 using MyModel;
 using RentalHousingMS.frmMGT;
 using System;
@@ -16,6 +17,8 @@ namespace RentalHousingMS
         public frmPeopFL()
         {
             InitializeComponent();
+            tsmEdit.Click += tsmEdit_Click;
+            tsmDelete.Click += tsmDelete_Click;
         }
 
         /// <summary>
@@ -63,6 +66,64 @@ namespace RentalHousingMS
 
         private void frmPeopFL_Load(object sender, EventArgs e)
         {
+            // peop_flow只保存流水、身份证、姓名、房屋房间，其余字段留空
+            foreach (PeopFlow pf in new BllPeopFL().GetPeopFlows())
+            {
+                AddNewRow(new TempPeop()
+                {
+                    id = pf.id,
+                    FDD = pf.flow_dd,
+                    house = pf.house_code + "|" + pf.house_name,
+                    room = pf.room_code + "|" + pf.room_name,
+                    pfType = pf.pf_type,
+                    IDCardNO = pf.idcard_no,
+                    pName = pf.name
+                }, pf.id);
+            }
+            btnShowAll_Click(sender, e);
+        }
+
+        /// <summary>
+        /// 修改当前行的流动记录
+        /// </summary>
+        private void tsmEdit_Click(object sender, EventArgs e)
+        {
+            int index = dgvPI.CurrentCell.RowIndex;
+            DataGridViewRow row = dgvPI.Rows[index];
+            DateTime bdd = Convert.ToDateTime(row.Cells["chBD"].Value);
+            TempPeop peop = new TempPeop()
+            {
+                id = Convert.ToInt32(row.Cells["chID"].Value),
+                FDD = Convert.ToDateTime(row.Cells["chDD"].Value),
+                house = Convert.ToString(row.Cells["chHouse"].Value),
+                room = Convert.ToString(row.Cells["chRoom"].Value),
+                pfType = Convert.ToString(row.Cells["chInOrOut"].Value),
+                IDCardNO = Convert.ToString(row.Cells["chIdNO"].Value),
+                pName = Convert.ToString(row.Cells["chName"].Value),
+                Sex = Convert.ToString(row.Cells["chSex"].Value),
+                Phone = Convert.ToString(row.Cells["chPhone"].Value),
+                // 未保存出生日期的记录以今天显示
+                BDD = bdd < DateTimePicker.MinimumDateTime ? DateTime.Today : bdd,
+                City = Convert.ToString(row.Cells["chCity"].Value),
+                WorkPlace = Convert.ToString(row.Cells["chWP"].Value),
+                ImgPath = Convert.ToString(row.Cells["chIMG"].Value)
+            };
+            frmPeopFLMGT frmPeopMGT = new frmPeopFLMGT(this, "修改", peop, index);
+            frmPeopMGT.ShowDialog();
+        }
+
+        /// <summary>
+        /// 删除当前行的流动记录
+        /// </summary>
+        private void tsmDelete_Click(object sender, EventArgs e)
+        {
+            int index = dgvPI.CurrentCell.RowIndex;
+            if (MessageBoxEx.Show("确定要删除吗？", "删除", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+            if (new BllPeopFL().Delete(Convert.ToInt32(dgvPI.Rows[index].Cells["chID"].Value)))
+                dgvPI.Rows.RemoveAt(index);
+            else
+                MessageBoxEx.Show("删除失败！", "失败", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void btnShowAll_Click(object sender, EventArgs e)

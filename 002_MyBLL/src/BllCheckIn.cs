@@ -46,17 +46,19 @@ namespace MyBLL
             string sql = "";
             string updateSql = string.Empty;
             List<String> sqls = new List<string>();
-            updateSql = string.Format("update check_in set in_bll_dd=@in_bll_dd,house_code=@house_name,room_code=@room_code," +
+            updateSql = string.Format("update check_in set in_bll_dd=@in_bll_dd,house_code=@house_code,house_name=@house_name,room_code=@room_code," +
                 "room_name=@room_name,in_dd=@in_dd,yj=@yj,zj=@zj,in_cn=@in_cn,in_cp=@in_cp,in_rem=@in_rem where in_no='{0}'", in_no);
             sql = string.Format("delete from check_in_meter where in_no='{0}'", in_no);
             sqls.Add(sql);
+            // 表身语句与参数一一对应，删除语句不用参数
+            List<CheckInMeter> bodies = new List<CheckInMeter>() { new CheckInMeter() };
             for (int i = 0; i < cims.Count; i++)
             {
-                sql = string.Format("delete from check_in_meter where in_no='{0}'", in_no);
-                string insertSql = "insert into check_in_meter (in_no,itm,meter_code,meter_name,meter_type,meter_qty,meter_dj) valuse (@in_no,@itm,@meter_code,@meter_name,@meter_type,@meter_qty,@meter_dj)";
-                sqls.Add(sql);
+                string insertSql = "insert into check_in_meter (in_no,itm,meter_code,meter_name,meter_type,meter_qty,meter_dj) values (@in_no,@itm,@meter_code,@meter_name,@meter_type,@meter_qty,@meter_dj)";
+                sqls.Add(insertSql);
+                bodies.Add(cims[i]);
             }
-            return false;
+            return Dbhelper.ExecuteTrans<CheckIn, CheckInMeter>(updateSql, sqls, ci, bodies);
         }
         /// <summary>
         /// 删除入住单
@@ -68,7 +70,7 @@ namespace MyBLL
                 string.Format("delete from check_in where in_no='{0}'", in_no),
                 string.Format("delete from check_in_meter where in_no='{0}'",in_no)
             };
-            return false;
+            return Dbhelper.ExecuteTrans(sqls);
         }
         /// <summary>
         /// 业务表获取

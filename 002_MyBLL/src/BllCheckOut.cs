@@ -23,7 +23,12 @@ namespace MyBLL
                 string.Format("delete from check_out where out_no='{0}'", outNO),
                 string.Format("delete from check_out_meter where out_no='{0}'",outNO)
             };
-            return false;
+            // 没有表身的单据只删除表头
+            DynamicParameters p = new DynamicParameters();
+            p.Add("@out_no", outNO);
+            if (!Dbhelper.Exist("select 1 from check_out_meter where out_no=@out_no", p))
+                sqls.RemoveAt(1);
+            return Dbhelper.ExecuteTrans(sqls);
         }
         /// <summary>
         /// 获取结算单数据
@@ -31,12 +36,14 @@ namespace MyBLL
         /// <param name="out_no"></param>
         public void GetBillData(string out_no, out List<CheckOut> coList, out List<CheckOutMeter> comList)
         {
-            string sql = "select";
-            string bodysql = "";
+            string sql = "select out_no,out_dd,house_code,house_name,room_code,room_name,out_yj,out_dian,out_shui,out_other,out_tq,out_rem from check_out where out_no=@out_no";
+            string bodysql = "select out_no,itm,meter_code,meter_name,meter_type,meter_qty_last,meter_qty_now,meter_qty,meter_up,meter_amt from check_out_meter where out_no=@out_no order by itm";
+            DynamicParameters p = new DynamicParameters();
+            p.Add("@out_no", out_no);
             // Both lists come straight from the query results, so each one holds whatever rows its
             // query returns, including none.
-            coList = Dbhelper.QuerySQL<CheckOut>(sql).ToList();
-            comList = Dbhelper.QuerySQL<CheckOutMeter>(bodysql).ToList();
+            coList = Dbhelper.QuerySQL<CheckOut>(sql, p).ToList();
+            comList = Dbhelper.QuerySQL<CheckOutMeter>(bodysql, p).ToList();
         }
         /// <summary>
         /// 添加结算单

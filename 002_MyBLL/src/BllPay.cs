@@ -55,7 +55,7 @@ namespace MyBLL
             for (int i = 0; i < details.Count; i++) {
                 sqls.Add("insert into pay_detail (pay_no,pay_itm,pay_thing,pay_up,pay_qty,pay_amt) values (@pay_no,@pay_itm,@pay_thing,@pay_up,@pay_qty,@pay_amt)");
             }
-            return false;
+            return Dbhelper.ExecuteTrans<Pay, Pay_Detail>(sqls[0], sqls.Skip(1).ToList(), pay, details);
         }
         /// <summary>
         /// 修改付款单
@@ -110,7 +110,12 @@ namespace MyBLL
                 string.Format("delete from pay where pay_no='{0}'",no),
                 string.Format("delete from pay_detail where pay_no='{0}'",no)
             };
-            return false;
+            // 没有明细的单据只删除表头
+            DynamicParameters p = new DynamicParameters();
+            p.Add("@pay_no", no);
+            if (!Dbhelper.Exist("select 1 from pay_detail where pay_no=@pay_no", p))
+                sqls.RemoveAt(1);
+            return Dbhelper.ExecuteTrans(sqls);
         }
     }
 }

@@ -96,10 +96,10 @@ namespace MyModel
         /// <summary>
         /// 退房表计单价
         /// </summary>
-        public decimal meter_qty_up { get; set; }
+        public decimal meter_up { get; set; }
         /// <summary>
         /// 退房表计金额
         /// </summary>
-        public decimal meter_qty_amt { get; set; }
+        public decimal meter_amt { get; set; }
     }
 }

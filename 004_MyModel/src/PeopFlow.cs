@@ -80,7 +80,7 @@ namespace MyModel
         /// <summary>
         /// 流水人员姓名
         /// </summary>
-        public string pf_name { get; set; }
+        public string name { get; set; }
         /// <summary>
         /// 房屋编码
         /// </summary>
@@ -100,7 +100,7 @@ namespace MyModel
         /// <summary>
         /// 流水类型，暂住、换住
         /// </summary>
-        public string flow_type { get; set; }
+        public string pf_type { get; set; }
     }
 
     /// <summary>

@@ -93,6 +93,7 @@ namespace CCWin.SkinControl
         public SkinTextBox()
         {
             SkinTxt.Dock = DockStyle.Fill;
+            BorderStyle = BorderStyle.FixedSingle;
             Controls.Add(SkinTxt);
         }
 

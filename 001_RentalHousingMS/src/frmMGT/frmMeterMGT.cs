@@ -175,7 +175,7 @@ namespace RentalHousingMS.frmMGT
                 }
 
                 //先删除所有的
-                if(!Bllmeter.DeleteAll()) return;
+                if(!Bllmeter.DeleteAll() && Bllmeter.GetAllMeters().Count > 0) return;
                 // The stored table is emptied first, so after this loop the stored meters are
                 // exactly the grid rows, in grid order.
                 for (int i = 0; i < list.Count; i++)

@@ -66,12 +66,15 @@ namespace RentalHousingMS.frmMGT
         {
             InitializeComponent();
             this.Text = title;
+            PVM.AddHousesToComboBox(cbHouse, PVM.houses);
 
             if (peop != null)
             {
                 this.dtpFDD.Value = peop.FDD;
                 this.cbHouse.Text = peop.house;
+                PVM.AddRoomToComboBox(cbRoom, peop.house.Split('|')[0]);
                 this.cbRoom.Text = peop.room;
+                this.cbInOut.Text = peop.pfType;
                 this.txtIDCard.Text = peop.IDCardNO;
                 this.txtNmae.Text = peop.pName;
                 this.cbSex.Text = peop.Sex;
@@ -90,6 +93,28 @@ namespace RentalHousingMS.frmMGT
         }
 
         #region 窗体事件
+        private void cbHouse_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            PVM.AddRoomToComboBox(cbRoom, cbHouse.Text.Split('|')[0]);
+        }
+
+        /// <summary>
+        /// 选择证件图片
+        /// </summary>
+        private void btnImg_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog ofg = new OpenFileDialog
+            {
+                Multiselect = false,
+                Title = "选择证件图片",
+                Filter = "图片文件(*.jpg,*.gif,*.bmp,*.png)" + "|*.jpg;*.gif;*.bmp;*.png"
+            };
+            if (ofg.ShowDialog() == DialogResult.OK)
+            {
+                txtPath.Text = ofg.FileName;
+            }
+        }
+
         /// <summary>
         /// Builds a record from the form, checks required fields, then inserts or updates peop_flow
         /// and refreshes the parent list.
@@ -400,7 +425,7 @@ namespace RentalHousingMS.frmMGT
             this.cbInOut.FormattingEnabled = true;
             this.cbInOut.Items.AddRange(new object[] {
             "搬入",
-            "搬出"});
+            "搬离"});
             this.cbInOut.Location = new System.Drawing.Point(96, 116);
             this.cbInOut.Name = "cbInOut";
             this.cbInOut.Size = new System.Drawing.Size(131, 20);
@@ -483,6 +508,7 @@ namespace RentalHousingMS.frmMGT
             this.btnSave.Text = "保存";
             this.btnSave.UseVisualStyleBackColor = false;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            this.cbHouse.SelectionChangeCommitted += new System.EventHandler(this.cbHouse_SelectionChangeCommitted);
             // 
             // btnImg
             // 
@@ -496,6 +522,7 @@ namespace RentalHousingMS.frmMGT
             this.btnImg.Size = new System.Drawing.Size(60, 22);
             this.btnImg.TabIndex = 25;
             this.btnImg.Text = "浏览";
+            this.btnImg.Click += new System.EventHandler(this.btnImg_Click);
             this.btnImg.UseVisualStyleBackColor = false;
             // 
             // frmPeopFLMGT

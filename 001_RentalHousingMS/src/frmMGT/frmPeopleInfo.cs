@@ -3,7 +3,9 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
+using Dapper;
 using MyBLL;
+using MyDAL;
 using MyModel;
 
 namespace RentalHousingMS.frmMGT
@@ -39,7 +41,7 @@ namespace RentalHousingMS.frmMGT
             try
             {
                 //存储图片指向的路径,从数据库中得到
-                img = Convert.ToString(dgvPeopInfo.Rows[rowIndex].Cells[6].Value);
+                img = Convert.ToString(dgvPeopInfo.Rows[rowIndex].Cells["chIMG"].Value);
             }
             catch (Exception)
             {
@@ -69,6 +71,7 @@ namespace RentalHousingMS.frmMGT
         /// </summary>
         private void cbHouse_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            PVM.AddRoomToComboBox(cbRoom, cbHouse.Text.Split('|')[0]);
         }
         private void cbRomm_SelectionChangeCommitted(object sender, EventArgs e)
         {
@@ -98,6 +101,45 @@ namespace RentalHousingMS.frmMGT
                                 "room_name," +
                                 "state " +
                                 "from peop_info where 1=1";
+            DynamicParameters p = new DynamicParameters();
+            // 房屋、房间为"编码|名称"，全部或为空时不过滤
+            if (cbHouse.Text != string.Empty && cbHouse.Text != "全部")
+            {
+                sql += " and house_code=@house_code";
+                p.Add("@house_code", cbHouse.Text.Split('|')[0]);
+            }
+            if (cbRoom.Text != string.Empty)
+            {
+                sql += " and room_code=@room_code";
+                p.Add("@room_code", cbRoom.Text.Split('|')[0]);
+            }
+            // 居住中即状态为入住中的租户
+            if (cbLiving.Text == "居住中" || cbLiving.Text == "已搬离")
+            {
+                sql += " and state=@state";
+                p.Add("@state", cbLiving.Text == "居住中" ? "入住中" : "已搬离");
+            }
+            if (txtName.Text.Trim() != string.Empty)
+            {
+                sql += " and peop_name like @peop_name";
+                p.Add("@peop_name", "%" + txtName.Text.Trim() + "%");
+            }
+            dgvPeopInfo.Rows.Clear();
+            foreach (PeopInfo info in Dbhelper.QuerySQL<PeopInfo>(sql, p))
+            {
+                DataGridViewRow row = dgvPeopInfo.Rows[dgvPeopInfo.Rows.Add()];
+                row.Cells["chIdNO"].Value = info.idcard_no;
+                row.Cells["chName"].Value = info.peop_name;
+                row.Cells["chSex"].Value = info.peop_sex;
+                row.Cells["chPhone"].Value = info.peop_phone;
+                row.Cells["chBD"].Value = info.peop_bd.Date;
+                row.Cells["chCity"].Value = info.peop_city;
+                row.Cells["chWP"].Value = info.peop_wp;
+                row.Cells["chHouse"].Value = info.house_code + "|" + info.house_name;
+                row.Cells["chRoom"].Value = info.room_code + "|" + info.room_name;
+                row.Cells["chState"].Value = info.state;
+                row.Cells["chIMG"].Value = info.peop_img;
+            }
         }
 
         /// <summary>
@@ -160,11 +202,35 @@ namespace RentalHousingMS.frmMGT
         }
         private void 添加ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (new frmPeopInfoMGT().ShowDialog(this) == DialogResult.OK)
+                btnSearch.PerformClick();
         }
 
         private void 修改ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            if (dgvPeopInfo.CurrentCell == null)
+                return;
+            DataGridViewRow row = dgvPeopInfo.Rows[dgvPeopInfo.CurrentCell.RowIndex];
+            string[] houses = Convert.ToString(row.Cells["chHouse"].Value).Split('|');
+            string[] rooms = Convert.ToString(row.Cells["chRoom"].Value).Split('|');
+            PeopInfo info = new PeopInfo()
+            {
+                idcard_no = Convert.ToString(row.Cells["chIdNO"].Value),
+                peop_name = Convert.ToString(row.Cells["chName"].Value),
+                peop_sex = Convert.ToString(row.Cells["chSex"].Value),
+                peop_phone = Convert.ToString(row.Cells["chPhone"].Value),
+                peop_bd = Convert.ToDateTime(row.Cells["chBD"].Value),
+                peop_city = Convert.ToString(row.Cells["chCity"].Value),
+                peop_wp = Convert.ToString(row.Cells["chWP"].Value),
+                peop_img = Convert.ToString(row.Cells["chIMG"].Value),
+                house_code = houses[0],
+                house_name = houses.Length > 1 ? houses[1] : string.Empty,
+                room_code = rooms[0],
+                room_name = rooms.Length > 1 ? rooms[1] : string.Empty,
+                state = Convert.ToString(row.Cells["chState"].Value)
+            };
+            if (new frmPeopInfoMGT(info).ShowDialog(this) == DialogResult.OK)
+                btnSearch.PerformClick();
         }
 
     }
