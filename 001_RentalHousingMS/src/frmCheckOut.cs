@@ -115,6 +115,7 @@ namespace RentalHousingMS
             decimal shui = 0;
             foreach (DataGridViewRow row in dgvMeter.Rows)
             {
+                if (row.IsNewRow) continue;
                 int qty = (int)(PVM.S2D(Convert.ToString(row.Cells["chQTYNow"].Value)) - PVM.S2D(Convert.ToString(row.Cells["chQTYLast"].Value)));
                 decimal amt = qty * PVM.S2D(Convert.ToString(row.Cells["chMUP"].Value));
                 row.Cells["chQTY"].Value = qty;
@@ -154,6 +155,7 @@ namespace RentalHousingMS
             for (int i = 0; i < dgvMeter.Rows.Count; i++)
             {
                 DataGridViewRow row = dgvMeter.Rows[i];
+                if (row.IsNewRow) continue;
                 comList.Add(new CheckOutMeter()
                 {
                     out_no = co.out_no,

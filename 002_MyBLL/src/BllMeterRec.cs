@@ -85,11 +85,11 @@ namespace MyBLL
                 // Only the date part is compared; an unparsable date string throws a
                 // FormatException here.
                 parapeter.Add("@dd", DateTime.Parse(date).Date.ToString("yyyy-MM-dd"));
-                maxID = Dbhelper.QuerySQL<int>(sql,parapeter).FirstOrDefault();
+                maxID = Dbhelper.QuerySQL<int?>(sql,parapeter).FirstOrDefault() ?? 0;
             }
             else {
                 // With no matching rows max() yields NULL, and the caller receives 0.
-                maxID = Dbhelper.QuerySQL<int>(sql, parapeter).FirstOrDefault();
+                maxID = Dbhelper.QuerySQL<int?>(sql, parapeter).FirstOrDefault() ?? 0;
             }
             return maxID;
         }
