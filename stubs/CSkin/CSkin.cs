@@ -1,6 +1,7 @@
 // Stand-in for the CSkin skin library (namespaces CCWin, CCWin.SkinControl, CCWin.SkinClass),
 // which no package registry serves. Plain WinForms subclasses holding only the members that the
 // program's forms use; the skin drawing itself is not rebuilt.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -76,6 +77,20 @@ namespace CCWin.SkinControl
         public Image TitleBack { get; set; }
         public Color TitleBackColorBegin { get; set; }
         public Color TitleBackColorEnd { get; set; }
+
+        /// <summary>
+        /// Under .NET a column of a read-only grid only inherits ReadOnly and turns editable with
+        /// the grid; Mono keeps the flag the designer set on each column, so it is cleared here.
+        /// </summary>
+        protected override void OnReadOnlyChanged(EventArgs e)
+        {
+            base.OnReadOnlyChanged(e);
+            if (!ReadOnly)
+            {
+                foreach (DataGridViewColumn column in Columns)
+                    column.ReadOnly = false;
+            }
+        }
     }
 
     /// <summary>The text box inside SkinTextBox, with its placeholder text.</summary>
