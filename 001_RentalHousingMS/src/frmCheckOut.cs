@@ -177,7 +177,6 @@ namespace RentalHousingMS
         {
             nowState = State.New;
             SetControlsState();
-            PVM.AddHousesToComboBox(cbHouse, PVM.houses);
         }
 
         private void tsbEdit_Click(object sender, EventArgs e)
@@ -319,6 +318,7 @@ namespace RentalHousingMS
             // The form opens ready to enter a new bill, with the Edit button disabled.
             nowState = State.New;
             SetControlsState();
+            PVM.AddHousesToComboBox(cbHouse, PVM.houses);
         }
 
         public void SetBillValue(string out_no = "")
