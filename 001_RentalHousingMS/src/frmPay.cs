@@ -19,6 +19,8 @@ namespace RentalHousingMS {
         #region 构造函数
         public frmPay() {
             InitializeComponent();
+            // A removed row leaves the total too.
+            dgvPayList.RowsRemoved += (s, e) => Sum();
         }
         #endregion
 
@@ -176,8 +178,10 @@ namespace RentalHousingMS {
             if (nowState == State.New) {
                 tsbEdit.Enabled = false;
                 dgvPayList.ReadOnly = false;
-                dgvPayList.AllowUserToAddRows = true;
+                // Cleared before the new-row line is switched on: Mono's grid loses track of
+                // that line when it is cleared with the rows.
                 dgvPayList.Rows.Clear();
+                dgvPayList.AllowUserToAddRows = true;
                 txtPayNO.Text = PVM.GetSerialNumber("P", "pay_no", "pay", dtpPayDate.Value);
             } else if (nowState == State.Editing) {
                 tsbEdit.Enabled = true;
