@@ -88,6 +88,8 @@ namespace RentalHousingMS
         /// </summary>
         private void tsmEdit_Click(object sender, EventArgs e)
         {
+            // 结束单元格编辑，修改后的值才能写回该行
+            dgvPI.EndEdit();
             int index = dgvPI.CurrentCell.RowIndex;
             DataGridViewRow row = dgvPI.Rows[index];
             DateTime bdd = Convert.ToDateTime(row.Cells["chBD"].Value);
