@@ -26,7 +26,6 @@ namespace Tests
                 "delete from room where room_code='TR1'");
             new BllRoomManager().Add(new Room() { room_code = "TR1", room_name = "101", house_code = "TH1", house_name = "一号楼" });
             frmCheckIn frm = new frmCheckIn();
-            Field<TextBox>(frm, "txtINO").Text = "I260105001";
             Field<DateTimePicker>(frm, "dtpDateBill").Value = new DateTime(2026, 1, 5);
             Field<TextBox>(frm, "txtINO").Text = "I260105001";
             SetCombo(frm, "cbHouse", "TH1|一号楼");

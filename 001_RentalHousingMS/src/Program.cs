@@ -226,6 +226,20 @@ namespace RentalHousingMS
             }
         }
 
+        /// <summary>
+        /// 选择证件图片，取消时返回null
+        /// </summary>
+        public static string ChooseIdImage()
+        {
+            OpenFileDialog ofg = new OpenFileDialog
+            {
+                Multiselect = false,
+                Title = "选择证件图片",
+                Filter = "图片文件(*.jpg,*.gif,*.bmp,*.png)" + "|*.jpg;*.gif;*.bmp;*.png"
+            };
+            return ofg.ShowDialog() == DialogResult.OK ? ofg.FileName : null;
+        }
+
         public static void AddRoomToComboBox(ComboBox cb,string house_code="",int state=-1)
         {
             cb.Items.Clear();

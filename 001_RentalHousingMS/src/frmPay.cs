@@ -19,7 +19,7 @@ namespace RentalHousingMS {
         #region 构造函数
         public frmPay() {
             InitializeComponent();
-            // A removed row leaves the total too.
+            // 删除行后重新合计
             dgvPayList.RowsRemoved += (s, e) => Sum();
         }
         #endregion

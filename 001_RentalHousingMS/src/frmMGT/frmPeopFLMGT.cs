@@ -103,16 +103,7 @@ namespace RentalHousingMS.frmMGT
         /// </summary>
         private void btnImg_Click(object sender, EventArgs e)
         {
-            OpenFileDialog ofg = new OpenFileDialog
-            {
-                Multiselect = false,
-                Title = "选择证件图片",
-                Filter = "图片文件(*.jpg,*.gif,*.bmp,*.png)" + "|*.jpg;*.gif;*.bmp;*.png"
-            };
-            if (ofg.ShowDialog() == DialogResult.OK)
-            {
-                txtPath.Text = ofg.FileName;
-            }
+            txtPath.Text = PVM.ChooseIdImage() ?? txtPath.Text;
         }
 
         /// <summary>
