@@ -169,6 +169,8 @@ namespace Tests
             BllPay bll = new BllPay();
             Assert.True(bll.Add(pay, items));
             Assert.True(bll.Exists(no));
+            frm.SetBillValue(no);
+            Assert.Equal(20M, PVM.S2D(frm.lbSum.Text));
             Assert.Equal("P" + DateTime.Today.ToString("yyMMdd") + "002", PVM.GetSerialNumber("P", "pay_no", "pay", DateTime.Today));
 
             // an edit is Delete then Add: one item dropped

@@ -72,8 +72,10 @@ namespace Tests
         [Fact]
         public void PeopleFlowAddsListsFiltersAndDeletes()
         {
-            Run("delete from peop_flow", "delete from house where house_code='TH1'");
+            Run("delete from peop_flow", "delete from house where house_code in ('TH1','TH2')", "delete from room where room_code='TR1'");
             new BllHouseManager().Add(new House() { house_code = "TH1", house_name = "一号楼" });
+            new BllHouseManager().Add(new House() { house_code = "TH2", house_name = "二号楼" });
+            Run("insert into room (room_code,room_name,house_code,house_name) values ('TR1','101','TH1','一号楼')");
             frmPeopFL list = new frmPeopFL();
             foreach (string type in new[] { "搬入", "搬离" })
             {
@@ -88,21 +90,36 @@ namespace Tests
                 Call(dlg, "btnSave_Click");
             }
             Assert.Equal(2, Field<DataGridView>(list, "dgvPI").Rows.Count);
+            Run("insert into peop_flow (idcard_no,flow_dd,name,house_code,house_name,room_code,room_name,pf_type) values ('110101199003071235',CURRENT_DATE,'王五','TH2','二号楼','TR2','201','搬入')");
 
             frmPeopFL reopened = new frmPeopFL();
             Call(reopened, "frmPeopFL_Load");
             DataGridView dgv = Field<DataGridView>(reopened, "dgvPI");
-            Assert.Equal(new[] { "张三", "李四" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["chName"].Value));
+            Assert.Equal(new[] { "张三", "李四", "王五" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["chName"].Value));
             Assert.Equal("TH1|一号楼", dgv.Rows[1].Cells["chHouse"].Value);
 
+            // the house picked in the filter bar fills its rooms, and the filter keeps that house's records
+            ComboBox cbHouse = Field<ComboBox>(reopened, "cbHouse");
+            cbHouse.SelectedItem = "TH1|一号楼";
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(cbHouse, new object[] { EventArgs.Empty });
+            Field<ComboBox>(reopened, "cbRoom").SelectedItem = "TR1|101";
+            Call(reopened, "btnFilter_Click");
+            Assert.Equal(new[] { true, true, false }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Visible));
+            // records listed from the table have no sex to match
+            Field<ComboBox>(reopened, "cbSex").Text = "男";
+            Call(reopened, "btnFilter_Click");
+            Assert.DoesNotContain(dgv.Rows.Cast<DataGridViewRow>(), r => r.Visible);
+
+            cbHouse.Text = Field<ComboBox>(reopened, "cbRoom").Text = "";
+            Field<ComboBox>(reopened, "cbSex").Text = "全部";
             Field<ComboBox>(reopened, "cbPFType").Text = "搬离";
             Call(reopened, "btnFilter_Click");
-            Assert.Equal(new[] { false, true }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Visible));
+            Assert.Equal(new[] { false, true, false }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Visible));
 
             BllPeopFL bll = new BllPeopFL();
             Assert.True(bll.Delete(Convert.ToInt32(dgv.Rows[0].Cells["chID"].Value)));
-            Assert.Equal("李四", bll.GetPeopFlows().Single().name);
-            Assert.Equal(bll.GetPeopFlows().Single().id, bll.GetNewRecordID());
+            Assert.Equal(new[] { "李四", "王五" }, bll.GetPeopFlows().Select(f => f.name));
+            Assert.Equal(bll.GetPeopFlows().Last().id, bll.GetNewRecordID());
         }
     }
 }

@@ -389,8 +389,8 @@ namespace RentalHousingMS {
             }
             dtpPayDate.Value = pay.pay_dd;
             txtPayNO.Text = pay.pay_no;
-            lbSum.Text = PVM.D2S(pay.pay_sum);
             dgvPayList.Rows.Clear();
+            lbSum.Text = PVM.D2S(pay.pay_sum);
             for (int i = 0; i < payBody.Count; i++) {
                 int rowIndex = dgvPayList.Rows.Add();
                 dgvPayList.Rows[rowIndex].Cells[0].Value = payBody[i].pay_thing;

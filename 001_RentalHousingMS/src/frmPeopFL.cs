@@ -19,6 +19,7 @@ namespace RentalHousingMS
             InitializeComponent();
             tsmEdit.Click += tsmEdit_Click;
             tsmDelete.Click += tsmDelete_Click;
+            cbHouse.SelectionChangeCommitted += (s, e) => PVM.AddRoomToComboBox(cbRoom, cbHouse.SelectedItem.ToString().Split('|')[0]);
         }
 
         /// <summary>
@@ -66,7 +67,9 @@ namespace RentalHousingMS
 
         private void frmPeopFL_Load(object sender, EventArgs e)
         {
-            // peop_flow只保存流水、身份证、姓名、房屋房间，其余字段留空
+            PVM.AddHousesToComboBox(cbHouse, PVM.houses);
+            cbRoom.Items.Clear();
+            // peop_flow只保存流水、身份证、姓名、房屋房间，其余字段留空，性别为空串
             foreach (PeopFlow pf in new BllPeopFL().GetPeopFlows())
             {
                 AddNewRow(new TempPeop()
@@ -77,7 +80,8 @@ namespace RentalHousingMS
                     room = pf.room_code + "|" + pf.room_name,
                     pfType = pf.pf_type,
                     IDCardNO = pf.idcard_no,
-                    pName = pf.name
+                    pName = pf.name,
+                    Sex = string.Empty
                 }, pf.id);
             }
             btnShowAll_Click(sender, e);
