@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using MyBLL;
 using MyModel;
 using RentalHousingMS;
+using RentalHousingMS.frmMGT;
 using Xunit;
 
 namespace Tests
@@ -76,6 +77,7 @@ namespace Tests
             edited.room_code = "TR4";
             Assert.True(bll.Update(edited, "TR3"));
             Assert.True(bll.GetRoomByCode("TR4").Equals(edited));
+            Assert.False(new Room() { room_code = "TR9" }.Equals(edited));
             Assert.True(bll.Delete("TR4"));
             Assert.Null(bll.GetRoomByCode("TR4"));
         }
@@ -101,6 +103,23 @@ namespace Tests
             Assert.True(bll.Delete("TM4"));
             Assert.True(bll.DeleteAll());
             Assert.Empty(bll.GetAllMeters());
+
+            // the screen: a row added with Ctrl+I has no house; text in a number cell stops the save
+            frmMeterMGT frm = new frmMeterMGT();
+            Call(frm, "frmMeterMGT_Load");
+            Call(frm, "tsbEdit_Click");
+            Call(frm, "dgvMeter_KeyDown", new KeyEventArgs(Keys.Control | Keys.I));
+            DataGridViewRow row = Field<DataGridView>(frm, "dgvMeter").Rows[0];
+            row.Cells[0].Value = "TM5";
+            row.Cells[1].Value = "电5";
+            row.Cells[3].Value = "二";
+            Call(frm, "tsbEdit_Click");
+            Answer(() => Call(frm, "tsbSave_Click"));
+            Assert.Empty(bll.GetAllMeters());
+            Field<DataGridView>(frm, "dgvMeter").Rows[0].Cells[3].Value = "2";
+            Answer(() => Call(frm, "tsbSave_Click"));
+            Assert.Equal(2, bll.GetMeterByCode("TM5").meter_level);
+            Assert.Equal("", bll.GetMeterByCode("TM5").house_code);
         }
 
         [Fact]
@@ -117,6 +136,7 @@ namespace Tests
             Assert.Equal(new[] { 30, 20 }, last.Select(r => r.meter_qty));
             Assert.True(bll.Exists(new MeterRecord() { meter_code = "TM1", meter_rec_dd = new DateTime(2026, 5, 20) }));
             Assert.False(bll.Exists(new MeterRecord() { meter_code = "TM1", meter_rec_dd = new DateTime(2026, 6, 1) }));
+            Assert.False(bll.Exists(new MeterRecord() { meter_code = "TM1", meter_rec_dd = new DateTime(2026, 2, 10) }));
             int aprilId = bll.GetMaxID("TM1", "2026-04-30");
             Assert.True(bll.Update(new MeterRecord() { meter_code = "TM1", meter_name = "电1", meter_rec_dd = new DateTime(2026, 4, 5), meter_qty = 25 }, aprilId));
             Assert.Equal(25, bll.GetMeterRec("TM1")[1].meter_qty);
@@ -152,6 +172,7 @@ namespace Tests
             Assert.Equal(-1, PVM.RoomStrToState(""));
             Assert.True(PVM.IsIdCardNO("110101199003071234"));
             Assert.True(PVM.IsIdCardNO("110101900307123"));
+            Assert.True(PVM.IsIdCardNO("11010119900307123X"));
             Assert.False(PVM.IsIdCardNO("11010119900307123"));
             Assert.Equal("叁", PVM.GetDX("3"));
 

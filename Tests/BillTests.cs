@@ -23,26 +23,28 @@ namespace Tests
         public void CheckInSavesFromFormThenUpdatesAndDeletes()
         {
             Run("delete from check_in where in_no like 'I2601%'", "delete from check_in_meter where in_no like 'I2601%'",
-                "delete from room where room_code='TR1'");
+                "delete from room where room_code='TR1'", "delete from house where house_code='TH1'");
+            new BllHouseManager().Add(new House() { house_code = "TH1", house_name = "一号楼" });
             new BllRoomManager().Add(new Room() { room_code = "TR1", room_name = "101", house_code = "TH1", house_name = "一号楼" });
             frmCheckIn frm = new frmCheckIn();
+            Call(frm, "frmCheckIn_Load");
             Field<DateTimePicker>(frm, "dtpDateBill").Value = new DateTime(2026, 1, 5);
-            Field<TextBox>(frm, "txtINO").Text = "I260105001";
+            Assert.Equal("I260105001", Field<TextBox>(frm, "txtINO").Text);
             SetCombo(frm, "cbHouse", "TH1|一号楼");
             SetCombo(frm, "cbRoom", "TR1|101");
+            Field<ComboBox>(frm, "cbNet").SelectedIndex = 0;
+            Field<ComboBox>(frm, "cbLD").SelectedIndex = 0;
             Field<TextBox>(frm, "txtZJ").Text = "1200";
             Field<TextBox>(frm, "txtYJ").Text = "500";
+            Field<TextBox>(frm, "txtNetF").Text = Field<TextBox>(frm, "txtLDF").Text = "0";
             Field<TextBox>(frm, "txtRem").Text = "押一付一";
+            // a bill without meters is refused, and the user is told
+            Assert.Equal(new[] { "失败" }, Answer(() => Call(frm, "tsbSave_Click")));
             DataGridView dgv = Field<DataGridView>(frm, "dgvMeter");
             dgv.Rows.Add("TM1", "电1", "电表", 100, 1.5);
             dgv.Rows.Add("TM2", "水1", "水表", 20, 4);
-
-            CheckIn ci;
-            List<CheckInMeter> chms;
-            Assert.True(frm.GetVal(out ci, out chms));
+            Assert.Equal(new[] { "成功" }, Answer(() => Call(frm, "tsbSave_Click")));
             BllCheckIn bll = new BllCheckIn();
-            Assert.True(bll.Add(ci, chms));
-            Assert.True(new BllRoomManager().UpdateState(ci.room_code, PVM.RoomStrToState("已出租").ToString()));
             Assert.Empty(new BllRoomManager().GetRoom("TH1", "", 0));
 
             CheckIn head;
@@ -52,22 +54,24 @@ namespace Tests
             Assert.Equal("押一付一", head.in_rem);
             Assert.Equal(new[] { 100, 20 }, body.Select(m => m.meter_qty));
 
-            ci.zj = 1300;
-            chms[1].meter_qty = 25;
-            Assert.True(bll.Update("I260105001", ci, chms));
+            // a bill found right after the screen opens is edited in its fee boxes and saved
+            frmCheckIn found = new frmCheckIn();
+            Call(found, "frmCheckIn_Load");
+            Answer(() => Call(found, "tsbSearch_Click"));
+            found.SetBillValue("I260105001");
+            Assert.Equal(2, Field<DataGridView>(found, "dgvMeter").Rows.Count);
+            Call(found, "tsbEdit_Click");
+            Assert.False(Field<TextBox>(found, "txtZJ").ReadOnly);
+            Field<TextBox>(found, "txtZJ").Text = "1300";
+            Field<DataGridView>(found, "dgvMeter").Rows[1].Cells["chMQTY"].Value = 25;
+            Assert.Equal(new[] { "成功" }, Answer(() => Call(found, "tsbSave_Click")));
             bll.GetBllData("I260105001", out List<CheckIn> heads, out body);
             Assert.Equal(1300M, heads.Single().zj);
             Assert.Equal(25, body[1].meter_qty);
 
-            // the form reads the saved bill back the same way
-            frm.SetBillValue("I260105001");
-            Assert.Equal("1300", Field<TextBox>(frm, "txtZJ").Text);
-            Assert.Equal(2, dgv.Rows.Count);
-
             Assert.True(bll.Delete("I260105001"));
             Assert.False(bll.GetValuesByInNO("I260105001", out head, out body));
             Assert.Empty(body);
-            Assert.False(bll.Add(ci, new List<CheckInMeter>()));
         }
 
         [Fact]
@@ -172,6 +176,13 @@ namespace Tests
             frm.SetBillValue(no);
             Assert.Equal(20M, PVM.S2D(frm.lbSum.Text));
             Assert.Equal("P" + DateTime.Today.ToString("yyMMdd") + "002", PVM.GetSerialNumber("P", "pay_no", "pay", DateTime.Today));
+
+            // an edit that can't be written keeps the stored bill
+            Call(frm, "tsbEdit_Click");
+            frm.dgvPayList.Rows[0].Cells[0].Value = new string('水', 101);
+            Answer(() => Call(frm, "tsbSave_Click"));
+            bll.GetBllData(no, out List<Pay> stored, out List<Pay_Detail> storedBody);
+            Assert.Equal(new[] { "水费", "电费" }, storedBody.Select(d => d.pay_thing));
 
             // an edit is Delete then Add: one item dropped
             Assert.True(bll.Delete(no));

@@ -66,6 +66,9 @@ namespace Tests
             Assert.False(bll.Exists("110101199104081111"));
             Assert.Equal(new[] { "110101199104082222" }, Found(frm, "全部", null, "全部", "李"));
             Assert.True(bll.Delete("110101199104082222"));
+            // a tenant already gone from the table stays in the grid
+            Assert.False(bll.Delete("110101199104082222", Field<DataGridView>(frm, "dgvPeopInfo")));
+            Assert.Single(Field<DataGridView>(frm, "dgvPeopInfo").Rows);
             Assert.Equal(2, Found(frm, "全部", null, "全部", "").Length);
         }
 
@@ -116,9 +119,17 @@ namespace Tests
             Call(reopened, "btnFilter_Click");
             Assert.Equal(new[] { false, true, false }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Visible));
 
+            // a record opened for editing keeps its direction; a typed "(" is matched as text
             BllPeopFL bll = new BllPeopFL();
+            TempPeop rec = new TempPeop() { id = bll.GetPeopFlows()[1].id, FDD = DateTime.Today, house = "TH1|一号楼", room = "TR1|101", pfType = "搬离", IDCardNO = "110101199003071234", pName = "李四(小)", Sex = "男", BDD = DateTime.Today };
+            Answer(() => Call(new frmPeopFLMGT(reopened, "修改", rec, 1), "btnSave_Click"));
+            Assert.Equal("李四(小)", bll.GetPeopFlows()[1].name);
+            Field<TextBox>(reopened, "txtName").Text = "(小";
+            Call(reopened, "btnFilter_Click");
+            Assert.Equal(new[] { false, true, false }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Visible));
+
             Assert.True(bll.Delete(Convert.ToInt32(dgv.Rows[0].Cells["chID"].Value)));
-            Assert.Equal(new[] { "李四", "王五" }, bll.GetPeopFlows().Select(f => f.name));
+            Assert.Equal(new[] { "李四(小)", "王五" }, bll.GetPeopFlows().Select(f => f.name));
             Assert.Equal(bll.GetPeopFlows().Last().id, bll.GetNewRecordID());
         }
     }

@@ -60,7 +60,7 @@ namespace RentalHousingMS
         [DllImport("kernel32")]
         private static extern int GetPrivateProfileString(string lpAppName, string lpKeyName, string lpDefault, System.Text.StringBuilder lpReturnedString, int nSize, string lpFileName); //声明读取INI文件的API函数
         [DllImport("kernel32")]
-        private static extern long WritePrivateProfileString(string mpAppName, string mpKeyName, string mpDefault, string mpFileName);
+        private static extern int WritePrivateProfileString(string mpAppName, string mpKeyName, string mpDefault, string mpFileName);
 
         /// <summary>
         /// This is the reverse of RoomStrToState for 0, 1 and 2. Every other state, including -1,
@@ -205,9 +205,9 @@ namespace RentalHousingMS
 
         public static bool IsIdCardNO(string  str)
         {
-            // This checks only for exactly 15 or 18 digits, so an 18-character number ending in X
-            // fails. No checksum is tested, and a null argument throws.
-            return System.Text.RegularExpressions.Regex.IsMatch(str, @"(^\d{18}$)|(^\d{15}$)");
+            // 15 digits, or 17 digits and a check character (a digit or X). No checksum is tested,
+            // and a null argument throws.
+            return System.Text.RegularExpressions.Regex.IsMatch(str, @"(^\d{17}[\dXx]$)|(^\d{15}$)");
         }
 
         public static void AddHousesToComboBox(ComboBox cb,List<House> houses)

@@ -385,9 +385,9 @@ namespace RentalHousingMS
             //非正常浏览状态退出
             try
             {
-                // Printing needs Normal state and a grid with a current cell that is not in edit
-                // mode; a null CurrentCell throws and is caught as a plain return.
-                if (nowState != State.Normal || dgvMeter.CurrentCell.IsInEditMode) return;
+                // Printing needs Normal state and no meter cell in edit mode; an empty meter grid
+                // still prints.
+                if (nowState != State.Normal || (dgvMeter.CurrentCell != null && dgvMeter.CurrentCell.IsInEditMode)) return;
             }
             catch (Exception)
             {

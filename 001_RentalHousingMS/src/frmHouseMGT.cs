@@ -247,13 +247,13 @@ namespace RentalHousingMS
                 if (result)
                 {
                     nowState = State.Normal;
-                    CleanVal();
                     // RemoveAt still needs the old currIndex, so the index is reset only
                     // afterwards. Until a row is entered again, Edit and Delete then have no
-                    // target.
+                    // target. The boxes are cleared last, as removing the row enters another one.
                     dgvHouse.Rows.RemoveAt(currIndex);
                     currIndex = -1;
                     dgvHouse.CurrentCell = null;
+                    CleanVal();
                     CCWin.MessageBoxEx.Show("删除成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.None);
                 }
                 else
@@ -268,6 +268,12 @@ namespace RentalHousingMS
             nowState = State.Normal;
             SetControlState();
             CleanVal();
+            // 当前行仍被选中时显示其数据，可再修改
+            if (currIndex >= 0)
+            {
+                SetTxtValueByDgv(currIndex);
+                tsbEdit.Enabled = true;
+            }
             tsbAdd.Enabled = true;
             dgvHouse.Enabled = true;
         }

@@ -40,6 +40,8 @@ namespace RentalHousingMS {
 
         private void dgvPayList_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e) {
             editCell = e.Control as DataGridViewTextBoxEditingControl;
+            // The grid reuses its editing control, so the handler is attached once only.
+            editCell.KeyPress -= new KeyPressEventHandler(EditCell_KeyPress);
             editCell.KeyPress += new KeyPressEventHandler(EditCell_KeyPress);
         }
 
@@ -264,12 +266,17 @@ namespace RentalHousingMS {
                     }
                 } else {
                     //修改
+                    List<Pay> oldPay;
+                    List<Pay_Detail> oldBody;
+                    bll.GetBllData(pay.pay_no, out oldPay, out oldBody);
                     if (bll.Delete(pay.pay_no)) {
                         if (bll.Add(pay, payBody)) {
                             nowState = State.Normal;
                             SetControlState();
                             MessageBox.Show("保存成功！！");
                         } else {
+                            // 新单据写入失败时恢复原单据
+                            bll.Add(oldPay[0], oldBody);
                             MessageBox.Show("保存失败！！");
                         }
                     } else {
@@ -326,6 +333,7 @@ namespace RentalHousingMS {
             //　判断报表文件是否存在
             frmPR print = new frmPR("Pay");
             print.ShowDialog(this);
+            print.Dispose();
             // The choice made in the print dialog is read from PVM.pResult, and the report file
             // from PVM.tempReportPath.
             if (PVM.pResult == PVM.PrintResult.None)  //用户取消操作

@@ -175,24 +175,23 @@ namespace RentalHousingMS
                 if (!string.IsNullOrEmpty(strName))
                 {
                     string tempValue = this.dgvPI.Rows[i].Cells["chName"].Value.ToString();
-                    // The typed text is used as a regular expression and may match anywhere in the
-                    // value, e.g. "张" keeps "张三"; characters such as "." or "(" act as pattern
-                    // syntax.
-                    if (!Regex.IsMatch(tempValue, strName))
+                    // The typed text may match anywhere in the value, e.g. "张" keeps "张三";
+                    // characters such as "." or "(" are matched as they are.
+                    if (!Regex.IsMatch(tempValue, Regex.Escape(strName)))
                         visFlag = false;
                 }
                 //房屋
                 if (!string.IsNullOrEmpty(strHouse))
                 {
                     string tempValue = this.dgvPI.Rows[i].Cells["chHouse"].Value.ToString();
-                    if (!Regex.IsMatch(tempValue, strHouse))
+                    if (!Regex.IsMatch(tempValue, Regex.Escape(strHouse)))
                         visFlag = false;
                 }
                 //房间
                 if (!string.IsNullOrEmpty(strRoom))
                 {
                     string tempValue = this.dgvPI.Rows[i].Cells["chRoom"].Value.ToString();
-                    if (!Regex.IsMatch(tempValue, strRoom))
+                    if (!Regex.IsMatch(tempValue, Regex.Escape(strRoom)))
                         visFlag = false;
                 }
                 //性别

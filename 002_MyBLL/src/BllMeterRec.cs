@@ -19,16 +19,16 @@ namespace MyBLL
         /// <returns></returns>
         public bool Exists(MeterRecord mr)
         {
-            // Any reading on or after the first day of the given month counts, so a later-dated
-            // reading in another month also makes this true.
+            // Only a reading dated within the given month counts.
             string sql = "select count(1) from meter_record where meter_code=@mc and " +
-                " meter_rec_dd>=@bd ";
+                " meter_rec_dd>=@bd and meter_rec_dd<@ed ";
             // For example, a reading dated 2023-05-17 gives the range start 2023-05-01.
             DateTime beginDate = new DateTime(mr.meter_rec_dd.Year, mr.meter_rec_dd.Month, 1).Date;
 
             DynamicParameters parameter = new DynamicParameters();
             parameter.Add("@mc", mr.meter_code);
             parameter.Add("@bd", beginDate.ToString("yyyy/MM/dd"));
+            parameter.Add("@ed", beginDate.AddMonths(1).ToString("yyyy/MM/dd"));
 
             int count = Dbhelper.QuerySQL<Int32>(sql, parameter).FirstOrDefault();
             if (count > 0) {

@@ -82,7 +82,7 @@ namespace MyBLL
                 // items past count are inserted.
                 if (i <= count)
                 {
-                    sqls.Add(string.Format("update pay_detail set pay_thing=@pay_thing,pay_up=@pay_up,pay_qty=@pay_qty,pay_amt=@pay_amt where pay_no='{0}' and itm={1}", no, i));
+                    sqls.Add(string.Format("update pay_detail set pay_thing=@pay_thing,pay_up=@pay_up,pay_qty=@pay_qty,pay_amt=@pay_amt where pay_no='{0}' and pay_itm={1}", no, i));
                 }
                 else {
                     sqls.Add("insert into pay_detail (pay_no,pay_itm,pay_thing,pay_up,pay_qty,pay_amt) values (@pay_no,@pay_itm,@pay_thing,@pay_up,@pay_qty,@pay_amt)");
@@ -94,7 +94,7 @@ namespace MyBLL
                 flag = false;
             }
             else {
-                string delSql = string.Format("delete from pay_detail where itm>{0}", count - detailCount);
+                string delSql = string.Format("delete from pay_detail where pay_no='{0}' and pay_itm>{1}", no, detailCount);
                 flag = false;
             }
             return flag;

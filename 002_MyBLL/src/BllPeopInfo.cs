@@ -38,9 +38,10 @@ namespace MyBLL
             string sql = "delete from peop_info where idcard_no=@idcard_no";
             DynamicParameters p = new DynamicParameters();
             p.Add("@idcard_no", idCardNO);
-            // The database result is kept but not returned; the return value reflects only the
-            // grid update.
+            // The grid row is removed only when the database row was deleted.
             bool result = Dbhelper.Execute(sql, p);
+            if (!result)
+                return false;
             try
             {
                 for (int i = 0; i < gridView.Rows.Count; i++)
@@ -53,7 +54,7 @@ namespace MyBLL
                     }
                 }
                 // If no row matched, rowIndex is still -5, RemoveAt throws, and the user sees the
-                // message while the database row may already be gone.
+                // message while the database row is already gone.
                 gridView.Rows.RemoveAt(rowIndex);
                 return true;
             }

@@ -98,25 +98,25 @@ namespace MyModel
             // The same reference is equal at once, and none of the field comparisons run.
             if (this == obj)
                 return flag;
-            // The cast throws InvalidCastException when obj is not a Room. When obj is null, the
-            // cast succeeds, and reading tmp's fields then throws NullReferenceException.
-            Room tmp = (Room)obj;
-            // The string fields are compared by calling Equals on this instance, so a null string
-            // field on this instance throws. The same null field on the other instance just makes
-            // the result false.
-            if (!room_code.Equals(tmp.room_code))
+            // Null or an object that is not a Room is not equal.
+            Room tmp = obj as Room;
+            if (tmp == null)
+                return false;
+            // The string fields are compared with string.Equals, so two null fields are equal and
+            // a null field against a set one is not.
+            if (!string.Equals(room_code, tmp.room_code))
                 flag = false;
-            if (!room_name.Equals(tmp.room_name))
+            if (!string.Equals(room_name, tmp.room_name))
                 flag = false;
-            if (!room_tip.Equals(tmp.room_tip))
+            if (!string.Equals(room_tip, tmp.room_tip))
                 flag = false;
             // The value-type fields use their own Equals: room_state as an int, the money and
             // price fields as decimal, and the flags as bool.
             if (!room_state.Equals(tmp.room_state))
                 flag = false;
-            if (!house_code.Equals(tmp.house_code))
+            if (!string.Equals(house_code, tmp.house_code))
                 flag = false;
-            if (!house_name.Equals(tmp.house_name))
+            if (!string.Equals(house_name, tmp.house_name))
                 flag = false;
             if (!yj.Equals(tmp.yj))
                 flag = false;

@@ -72,8 +72,10 @@ namespace RentalHousingMS.frmMGT
             {
                 data2.Add(list2[i].room_code + "|" + list2[i].room_name);
             }
-            // Reload writes an empty string into the room cell for meters without a room, so the
-            // list needs an empty entry for that value to be valid.
+            // Reload writes an empty string into the room cell for meters without a room, and
+            // DataError blanks a house or room that is not listed, so both lists need an empty
+            // entry for that value to be valid.
+            data1.Add(string.Empty);
             data2.Add(string.Empty);
             (dgvMeter.Columns[8] as DataGridViewComboBoxColumn).DataSource = data1;
             (dgvMeter.Columns[9] as DataGridViewComboBoxColumn).DataSource = data2;
@@ -122,12 +124,22 @@ namespace RentalHousingMS.frmMGT
                     string meter_name = Convert.ToString(dgvMeter.Rows[i].Cells[1].Value);
                     string meter_type = Convert.ToString(dgvMeter.Rows[i].Cells[2].Value);
                     // A null cell, as in a row added with Ctrl+I, converts to 0 here, to 0 for the
-                    // prices and to false for is_zb.
-                    int meter_level = Convert.ToInt32(dgvMeter.Rows[i].Cells[3].Value);
+                    // prices and to false for is_zb; text that is no number stops the save.
+                    int meter_level;
+                    decimal meter_realup, meter_up;
+                    try
+                    {
+                        meter_level = Convert.ToInt32(dgvMeter.Rows[i].Cells[3].Value);
+                        meter_realup = Convert.ToDecimal(dgvMeter.Rows[i].Cells[6].Value);
+                        meter_up = Convert.ToDecimal(dgvMeter.Rows[i].Cells[7].Value);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("无效的数值！");
+                        return;
+                    }
                     string top_code = Convert.ToString(dgvMeter.Rows[i].Cells[4].Value);
                     string up_code = Convert.ToString(dgvMeter.Rows[i].Cells[5].Value);
-                    decimal meter_realup = Convert.ToDecimal(dgvMeter.Rows[i].Cells[6].Value);
-                    decimal meter_up = Convert.ToDecimal(dgvMeter.Rows[i].Cells[7].Value);
                     string house_info = Convert.ToString(dgvMeter.Rows[i].Cells[8].Value);
                     string room_info = Convert.ToString(dgvMeter.Rows[i].Cells[9].Value);
                     bool is_zb = Convert.ToBoolean(dgvMeter.Rows[i].Cells[10].Value);
@@ -139,8 +151,9 @@ namespace RentalHousingMS.frmMGT
                         MessageBox.Show("未填完整!");
                         return;
                     }
+                    // A row without a house keeps an empty house, as one without a room does.
                     string house_code = house_info.Split('|')[0];
-                    string house_name = house_info.Split('|')[1];
+                    string house_name = string.IsNullOrEmpty(house_info) ? string.Empty : house_info.Split('|')[1];
                     string room_code;
                     string room_name;
                     if (string.IsNullOrEmpty(room_info))
@@ -210,8 +223,8 @@ namespace RentalHousingMS.frmMGT
         private void dgvMeter_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             // A combo cell whose value is not in its DataSource raises DataError. Blanking the
-            // cell keeps the grid from showing its default error dialog, but that value is lost
-            // from the row.
+            // cell (both lists hold an empty entry) keeps the grid from showing its default error
+            // dialog, but that value is lost from the row.
             dgvMeter.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Empty;
         }
 

@@ -54,9 +54,9 @@ namespace RentalHousingMS.frmMGT
                 string extension = file.Extension;
                 //判断是否是图片格式
                 string[] ext = { ".jpg", ".jpeg", ".png", ".bmp" };
-                // Extension keeps its leading dot and original case, and Contains compares
-                // exactly, so a file ending in ".JPG" is not opened.
-                if (ext.Contains(extension))
+                // Extension keeps its leading dot; it is compared in lower case, so a file ending
+                // in ".JPG" is opened too.
+                if (ext.Contains(extension.ToLower()))
                 {
                     idImgBox frm = new idImgBox(img);
                     frm.ShowDialog(this);
