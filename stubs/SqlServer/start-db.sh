@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Stand-in for the program's SQL Server: as root and without systemd, starts a local MariaDB on
 # 127.0.0.1:3306 when none runs, creates the RentalHousing database (and RentalHousingTest, which
-# the tests use) and the user rental, and loads 003_MyDAL/RentalHousing.sql into each once.
+# the tests use) and the user rental, and loads MyDAL/RentalHousing.sql into each once.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/../.." && pwd)
 datadir=/var/lib/mysql
@@ -22,6 +22,6 @@ GRANT ALL ON $db.* TO 'rental'@'localhost';
 GRANT ALL ON $db.* TO 'rental'@'127.0.0.1';
 SQL
   if ! mariadb -uroot "$db" -e "select 1 from sys_user" >/dev/null 2>&1; then
-    mariadb -uroot --default-character-set=utf8mb4 "$db" < "$root/003_MyDAL/RentalHousing.sql"
+    mariadb -uroot --default-character-set=utf8mb4 "$db" < "$root/MyDAL/RentalHousing.sql"
   fi
 done
