@@ -89,7 +89,7 @@ namespace Tests
                 Field<ComboBox>(dlg, "cbInOut").SelectedItem = type;
                 Field<ComboBox>(dlg, "cbSex").SelectedIndex = 0;
                 Field<TextBox>(dlg, "txtIDCard").Text = "110101199003071234";
-                Field<TextBox>(dlg, "txtNmae").Text = type == "搬入" ? "张三" : "李四";
+                Field<TextBox>(dlg, "txtName").Text = type == "搬入" ? "张三" : "李四";
                 Call(dlg, "btnSave_Click");
             }
             Assert.Equal(2, Field<DataGridView>(list, "dgvPI").Rows.Count);

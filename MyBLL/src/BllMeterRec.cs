@@ -73,23 +73,23 @@ namespace MyBLL
             int maxID = 0;
             // "1=1" lets each optional filter be appended with " and ...".
             string sql = "select max(ID) from meter_record where 1=1 ";
-            DynamicParameters parapeter = new DynamicParameters();
+            DynamicParameters parameter = new DynamicParameters();
             if (!string.IsNullOrEmpty(meter_code))
             {
                 sql += " and meter_code=@mc";
-                parapeter.Add("@mc", meter_code);
+                parameter.Add("@mc", meter_code);
             }
             if (!string.IsNullOrEmpty(date))
             {
                 sql += " and meter_rec_dd<=@dd";
                 // Only the date part is compared; an unparsable date string throws a
                 // FormatException here.
-                parapeter.Add("@dd", DateTime.Parse(date).Date.ToString("yyyy-MM-dd"));
-                maxID = Dbhelper.QuerySQL<int?>(sql,parapeter).FirstOrDefault() ?? 0;
+                parameter.Add("@dd", DateTime.Parse(date).Date.ToString("yyyy-MM-dd"));
+                maxID = Dbhelper.QuerySQL<int?>(sql,parameter).FirstOrDefault() ?? 0;
             }
             else {
                 // With no matching rows max() yields NULL, and the caller receives 0.
-                maxID = Dbhelper.QuerySQL<int?>(sql, parapeter).FirstOrDefault() ?? 0;
+                maxID = Dbhelper.QuerySQL<int?>(sql, parameter).FirstOrDefault() ?? 0;
             }
             return maxID;
         }

@@ -158,10 +158,10 @@ namespace RentalHousingMS
         /// 指定搜索字符串,通过指定列，找到其所在的行索引，-1：没找到
         /// </summary>
         /// <param name="dgv"></param>
-        /// <param name="keyWorkds"></param>
+        /// <param name="keyWords"></param>
         /// <param name="colIndex"></param>
         /// <returns></returns>
-        public static int FindDgvRowIndex(DataGridView dgv,string keyWorkds ,int colIndex=-1)
+        public static int FindDgvRowIndex(DataGridView dgv,string keyWords ,int colIndex=-1)
         {
             int result = -1;
             // Any exception, such as a null keyword or a column index past the last column, ends
@@ -176,7 +176,7 @@ namespace RentalHousingMS
                     {
                         for (int j = 0;j< dgv.Columns.Count; j++)
                         {
-                            if (keyWorkds.Equals(Convert.ToString(dgv.Rows[i].Cells[j].Value)))
+                            if (keyWords.Equals(Convert.ToString(dgv.Rows[i].Cells[j].Value)))
                             {
                                 result = i;
                                 return result;
@@ -188,7 +188,7 @@ namespace RentalHousingMS
                 {
                     for (int i = 0; i < dgv.Rows.Count; i++)
                     {
-                        if (keyWorkds.Equals(Convert.ToString(dgv.Rows[i].Cells[colIndex].Value)))
+                        if (keyWords.Equals(Convert.ToString(dgv.Rows[i].Cells[colIndex].Value)))
                         {
                             result = i;
                             return result;
@@ -243,10 +243,10 @@ namespace RentalHousingMS
         public static void AddRoomToComboBox(ComboBox cb,string house_code="",int state=-1)
         {
             cb.Items.Clear();
-            BllRoomManager roomManger = new BllRoomManager();
+            BllRoomManager roomManager = new BllRoomManager();
             // This call is outside the try, so a failure while loading rooms propagates. Only
             // errors while filling the box are shown in a message box.
-            List<Room> rooms = roomManger.GetRoom(house_code, "", state);
+            List<Room> rooms = roomManager.GetRoom(house_code, "", state);
             try
             {
                 for (int i = 0; i < rooms.Count; i++)

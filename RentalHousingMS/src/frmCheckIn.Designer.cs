@@ -29,7 +29,7 @@ namespace RentalHousingMS
         /// </summary>
         private void InitializeComponent()
         {
-            this.tsabar = new System.Windows.Forms.ToolStrip();
+            this.tsbar = new System.Windows.Forms.ToolStrip();
             this.tsbAdd = new System.Windows.Forms.ToolStripButton();
             this.tsbEdit = new System.Windows.Forms.ToolStripButton();
             this.tsbDelete = new System.Windows.Forms.ToolStripButton();
@@ -72,29 +72,29 @@ namespace RentalHousingMS
             this.txtCN = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.txtCP = new System.Windows.Forms.TextBox();
-            this.tsabar.SuspendLayout();
+            this.tsbar.SuspendLayout();
             this.gbTop.SuspendLayout();
             this.gbRem.SuspendLayout();
             this.gbMeter.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMeter)).BeginInit();
             this.SuspendLayout();
             // 
-            // tsabar
+            // tsbar
             // 
-            this.tsabar.BackColor = System.Drawing.SystemColors.Control;
-            this.tsabar.ImageScalingSize = new System.Drawing.Size(20, 20);
-            this.tsabar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsbar.BackColor = System.Drawing.SystemColors.Control;
+            this.tsbar.ImageScalingSize = new System.Drawing.Size(20, 20);
+            this.tsbar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsbAdd,
             this.tsbEdit,
             this.tsbDelete,
             this.tsbSave,
             this.tsbPrint,
             this.tsbSearch});
-            this.tsabar.Location = new System.Drawing.Point(4, 28);
-            this.tsabar.Name = "tsabar";
-            this.tsabar.Size = new System.Drawing.Size(803, 27);
-            this.tsabar.TabIndex = 8;
-            this.tsabar.Text = "toolStrip1";
+            this.tsbar.Location = new System.Drawing.Point(4, 28);
+            this.tsbar.Name = "tsbar";
+            this.tsbar.Size = new System.Drawing.Size(803, 27);
+            this.tsbar.TabIndex = 8;
+            this.tsbar.Text = "toolStrip1";
             // 
             // tsbAdd
             // 
@@ -528,13 +528,13 @@ namespace RentalHousingMS
             this.Controls.Add(this.gbMeter);
             this.Controls.Add(this.gbRem);
             this.Controls.Add(this.gbTop);
-            this.Controls.Add(this.tsabar);
+            this.Controls.Add(this.tsbar);
             this.Name = "frmCheckIn";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "出租办理";
             this.Load += new System.EventHandler(this.frmCheckIn_Load);
-            this.tsabar.ResumeLayout(false);
-            this.tsabar.PerformLayout();
+            this.tsbar.ResumeLayout(false);
+            this.tsbar.PerformLayout();
             this.gbTop.ResumeLayout(false);
             this.gbTop.PerformLayout();
             this.gbRem.ResumeLayout(false);
@@ -548,7 +548,7 @@ namespace RentalHousingMS
 
         #endregion
 
-        private System.Windows.Forms.ToolStrip tsabar;
+        private System.Windows.Forms.ToolStrip tsbar;
         private System.Windows.Forms.ToolStripButton tsbAdd;
         private System.Windows.Forms.ToolStripButton tsbEdit;
         private System.Windows.Forms.ToolStripButton tsbDelete;

@@ -486,7 +486,7 @@ namespace RentalHousingMS
             {
                 // The bill number is built from the bill date, so it is rebuilt on each date
                 // change, except while editing, where an existing number must stay fixed.
-                txtINO.Text = PVM.GetSerialNumber("I", "in_no", "check_in", dtpDateBill.Value); ;
+                txtINO.Text = PVM.GetSerialNumber("I", "in_no", "check_in", dtpDateBill.Value);
             }
         }
 

@@ -198,9 +198,9 @@ namespace RentalHousingMS
 
             if (MessageBoxEx.Show("确认要删除吗", "询问", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                string bil_no = txtBillNo.Text.Trim();
+                string bill_no = txtBillNo.Text.Trim();
                 BllCheckOut b = new BllCheckOut();
-                if (b.Delete(bil_no))
+                if (b.Delete(bill_no))
                 {
                     // Calling with no argument clears the fields and the meter grid after a
                     // successful delete.
@@ -263,10 +263,10 @@ namespace RentalHousingMS
 
         private void tsbPrint_Click(object sender, EventArgs e)
         {
-            string bin_no = txtBillNo.Text.Trim();
+            string bill_no = txtBillNo.Text.Trim();
             // Printing needs a bill number and the Normal state, so a bill that is being added or
             // edited is never printed.
-            if (string.IsNullOrEmpty(bin_no) || (nowState != State.Normal))
+            if (string.IsNullOrEmpty(bill_no) || (nowState != State.Normal))
                 return;
 
             string tempInfo = "co";
@@ -284,7 +284,7 @@ namespace RentalHousingMS
 
             BllCheckOut b = new BllCheckOut();
 
-            b.GetBillData(bin_no, out Listheaders, out Listdetails);
+            b.GetBillData(bill_no, out Listheaders, out Listdetails);
 
             using (Report report = new Report())
             {
@@ -350,21 +350,21 @@ namespace RentalHousingMS
 
                 // Only the first header row is read, so GetBillData is expected to return at least
                 // one header for out_no.
-                CheckOut install = Listheaders[0];
+                CheckOut head = Listheaders[0];
 
-                txtBillNo.Text = install.out_no;
-                dtpBillDate.Value = install.out_dd.Date;
-                cbHouse.Text = install.house_code + "|" + install.house_name;
-                PVM.AddRoomToComboBox(cbRoom, install.house_code);
-                cbRoom.Text = install.room_code + "|" + install.room_name;
-                txtOther.Text = install.out_other.ToString("0.##");
+                txtBillNo.Text = head.out_no;
+                dtpBillDate.Value = head.out_dd.Date;
+                cbHouse.Text = head.house_code + "|" + head.house_name;
+                PVM.AddRoomToComboBox(cbRoom, head.house_code);
+                cbRoom.Text = head.room_code + "|" + head.room_name;
+                txtOther.Text = head.out_other.ToString("0.##");
                 // "0.##" keeps at most two decimals and drops trailing zeros: 1200.50 shows as
                 // "1200.5" and 35.00 as "35".
-                txtYJ.Text = install.out_yj.ToString("0.##");
-                txtTQ.Text = install.out_tq.ToString("0.##");
-                txtRem.Text = install.out_rem;
-                txtDian.Text = install.out_dian.ToString("0.##");
-                txtShui.Text = install.out_shui.ToString("0.##");
+                txtYJ.Text = head.out_yj.ToString("0.##");
+                txtTQ.Text = head.out_tq.ToString("0.##");
+                txtRem.Text = head.out_rem;
+                txtDian.Text = head.out_dian.ToString("0.##");
+                txtShui.Text = head.out_shui.ToString("0.##");
 
                 dgvMeter.Rows.Clear();
                 for (int i = 0; i < Listdetails.Count; i++)

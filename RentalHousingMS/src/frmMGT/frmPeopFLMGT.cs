@@ -37,7 +37,7 @@ namespace RentalHousingMS.frmMGT
         private ComboBox cbRoom;
         private ComboBox cbInOut;
         private TextBox txtIDCard;
-        private TextBox txtNmae;
+        private TextBox txtName;
         private ComboBox cbSex;
         private TextBox txtPhoneNO;
         private DateTimePicker dtpBD;
@@ -76,7 +76,7 @@ namespace RentalHousingMS.frmMGT
                 this.cbRoom.Text = peop.room;
                 this.cbInOut.Text = peop.pfType;
                 this.txtIDCard.Text = peop.IDCardNO;
-                this.txtNmae.Text = peop.pName;
+                this.txtName.Text = peop.pName;
                 this.cbSex.Text = peop.Sex;
                 this.txtPhoneNO.Text = peop.Phone;
                 this.dtpBD.Value = peop.BDD;
@@ -125,7 +125,7 @@ namespace RentalHousingMS.frmMGT
                     pfType = this.cbInOut.SelectedItem.ToString(),
 
                     IDCardNO = this.txtIDCard.Text,
-                    pName = this.txtNmae.Text,
+                    pName = this.txtName.Text,
                     Sex = this.cbSex.Text,
                     Phone = this.txtPhoneNO.Text,
                     BDD = this.dtpBD.Value.Date,
@@ -230,7 +230,7 @@ namespace RentalHousingMS.frmMGT
             this.cbRoom = new System.Windows.Forms.ComboBox();
             this.cbInOut = new System.Windows.Forms.ComboBox();
             this.txtIDCard = new System.Windows.Forms.TextBox();
-            this.txtNmae = new System.Windows.Forms.TextBox();
+            this.txtName = new System.Windows.Forms.TextBox();
             this.cbSex = new System.Windows.Forms.ComboBox();
             this.txtPhoneNO = new System.Windows.Forms.TextBox();
             this.dtpBD = new System.Windows.Forms.DateTimePicker();
@@ -430,12 +430,12 @@ namespace RentalHousingMS.frmMGT
             this.txtIDCard.Size = new System.Drawing.Size(147, 21);
             this.txtIDCard.TabIndex = 16;
             // 
-            // txtNmae
+            // txtName
             // 
-            this.txtNmae.Location = new System.Drawing.Point(583, 115);
-            this.txtNmae.Name = "txtNmae";
-            this.txtNmae.Size = new System.Drawing.Size(147, 21);
-            this.txtNmae.TabIndex = 17;
+            this.txtName.Location = new System.Drawing.Point(583, 115);
+            this.txtName.Name = "txtName";
+            this.txtName.Size = new System.Drawing.Size(147, 21);
+            this.txtName.TabIndex = 17;
             // 
             // cbSex
             // 
@@ -530,7 +530,7 @@ namespace RentalHousingMS.frmMGT
             this.Controls.Add(this.dtpBD);
             this.Controls.Add(this.txtPhoneNO);
             this.Controls.Add(this.cbSex);
-            this.Controls.Add(this.txtNmae);
+            this.Controls.Add(this.txtName);
             this.Controls.Add(this.txtIDCard);
             this.Controls.Add(this.cbInOut);
             this.Controls.Add(this.cbRoom);
